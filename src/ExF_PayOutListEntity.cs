@@ -1,6 +1,3 @@
-using BelriFen.FrameWork.Helper;
-using BelriFen.FrameWork.CruxData;
-
 namespace BelriFen.Obrenix.BusinessEntity
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using BelriFen.Obrenix.BusinessFramework.CommonUnit;
 using BelriFen.FrameWork.Common;
-using BelriFen.FrameWork.Data.Entity.Interface;
 
 namespace BelriFen.Obrenix.BusinessEntity
 {
