@@ -28,12 +28,12 @@ namespace BelriFen.FrameWork.Common
         }
 
         /// <summary>
-        /// The description set on the member; a member without one gives its own name, and an
-        /// undefined value gives its number.
+        /// The description set on the member (value as GetEnumByValue gives it); a member without
+        /// one gives its own name, and an undefined value gives its number.
         /// </summary>
         public static string GetDescription(Type enumType, object value)
         {
-            FieldInfo field = enumType.GetField(Enum.GetName(enumType, value) ?? string.Empty);
+            FieldInfo field = enumType.GetField(value.ToString());
             EnumDescriptionAttribute attribute = field == null ? null : field.GetCustomAttribute<EnumDescriptionAttribute>();
             return attribute == null ? value.ToString() : attribute.Description;
         }
