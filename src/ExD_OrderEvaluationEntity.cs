@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace BelriFen.Obrenix.BusinessEntity
 {
@@ -128,9 +129,8 @@ namespace BelriFen.Obrenix.BusinessEntity
                 for (int index = 1; index < items.Length; index++)
                 {
                     string[] ret = items[index].Split(':');
-                    // float.Parse uses the current culture, so "4.5" parses as expected only where
-                    // '.' is the decimal separator.
-                    dir.Add(int.Parse(ret[0]), float.Parse(ret[1]));
+                    // The stored scores use '.' as the decimal separator, whatever the current culture.
+                    dir.Add(int.Parse(ret[0]), float.Parse(ret[1], CultureInfo.InvariantCulture));
                 }
                 return dir;
             }
