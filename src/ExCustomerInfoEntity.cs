@@ -64,20 +64,20 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// A long kept separately from the decimal BusinessAmount. Setting one never updates the
         /// other.
         /// </summary>
-        private long BusinessAmountint;
+        private long businessAmountInt;
         public long BusinessAmountInt
         {
-            get { return this.BusinessAmountint; }
-            set { this.BusinessAmountint = value; }
+            get { return this.businessAmountInt; }
+            set { this.businessAmountInt = value; }
         }
         /// <summary>
         /// Independent of InWorkCount. The two values are not kept in sync.
         /// </summary>
-        private long InWorkCountint;
+        private long inWorkCountInt;
         public long InWorkCountInt
         {
-            get { return this.InWorkCountint; }
-            set { this.InWorkCountint = value; }
+            get { return this.inWorkCountInt; }
+            set { this.inWorkCountInt = value; }
         }
 
         /// <summary>
