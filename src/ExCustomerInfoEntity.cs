@@ -110,8 +110,7 @@ namespace BelriFen.Obrenix.BusinessEntity
                 List<string> badge = new List<string>();
                 if (!string.IsNullOrEmpty(BadgeIconStrs))
                 {
-                    string[] arr = BadgeIconStrs.Split('*');
-                    foreach (string item in arr)
+                    foreach (string item in BadgeIconStrs.Split('*'))
                     {
                         if (!string.IsNullOrEmpty(item))
                         {
