@@ -122,17 +122,17 @@ namespace BelriFen.Obrenix.BusinessEntity
         {
             get
             {
-                Dictionary<int, float> dir = new Dictionary<int, float>();
+                Dictionary<int, float> scores = new Dictionary<int, float>();
                 string[] items = this.EvaluationScore.Split(',');
                 // Starting at 1 skips the first comma-separated item, which is not a key:score
                 // pair.
                 for (int index = 1; index < items.Length; index++)
                 {
-                    string[] ret = items[index].Split(':');
+                    string[] pair = items[index].Split(':');
                     // The stored scores use '.' as the decimal separator, whatever the current culture.
-                    dir.Add(int.Parse(ret[0]), float.Parse(ret[1], CultureInfo.InvariantCulture));
+                    scores.Add(int.Parse(pair[0]), float.Parse(pair[1], CultureInfo.InvariantCulture));
                 }
-                return dir;
+                return scores;
             }
         }
     }
